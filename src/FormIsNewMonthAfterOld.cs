@@ -13,8 +13,8 @@ namespace Calculator_illness_compensation
 	{
 		private System.Windows.Forms.Button buttonBefore;
 		private System.Windows.Forms.Button buttonAfter;
-		private System.Windows.Forms.Label labelCurrentMonth;
 		private System.Windows.Forms.Label labelNewMonth;
+		private System.Windows.Forms.Label labelCurrentMonth;
 		private System.ComponentModel.Container components = null;
 		
 		public FormIsNewMonthAfterOld(int newMonth, int oldMonth)
@@ -24,8 +24,8 @@ namespace Calculator_illness_compensation
 			//
 			InitializeComponent();
 			// The left and right labels read as one question around the two buttons.
-			labelCurrentMonth.Text = "Новият месец (" + newMonth + ") е в периода";
-			labelNewMonth.Text = "текущият месец (" + oldMonth+ ")?";
+			labelNewMonth.Text = "Новият месец (" + newMonth + ") е в периода";
+			labelCurrentMonth.Text = "текущият месец (" + oldMonth+ ")?";
 		}
 
 		/// <summary>
@@ -52,8 +52,8 @@ namespace Calculator_illness_compensation
 		{
 			this.buttonBefore = new System.Windows.Forms.Button();
 			this.buttonAfter = new System.Windows.Forms.Button();
-			this.labelCurrentMonth = new System.Windows.Forms.Label();
 			this.labelNewMonth = new System.Windows.Forms.Label();
+			this.labelCurrentMonth = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// buttonBefore
@@ -74,30 +74,30 @@ namespace Calculator_illness_compensation
 			this.buttonAfter.Text = "следващ";
 			this.buttonAfter.Click += new System.EventHandler(this.buttonAfter_OnClick);
 			// 
-			// labelCurrentMonth
-			// 
-			this.labelCurrentMonth.Location = new System.Drawing.Point(8, 27);
-			this.labelCurrentMonth.Name = "labelCurrentMonth";
-			this.labelCurrentMonth.Size = new System.Drawing.Size(168, 16);
-			this.labelCurrentMonth.TabIndex = 2;
-			this.labelCurrentMonth.Text = "Новият месец е в периода";
-			this.labelCurrentMonth.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			// 
 			// labelNewMonth
 			// 
-			this.labelNewMonth.Location = new System.Drawing.Point(280, 23);
+			this.labelNewMonth.Location = new System.Drawing.Point(8, 27);
 			this.labelNewMonth.Name = "labelNewMonth";
-			this.labelNewMonth.Size = new System.Drawing.Size(128, 24);
-			this.labelNewMonth.TabIndex = 3;
-			this.labelNewMonth.Text = "текущият месец?";
-			this.labelNewMonth.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelNewMonth.Size = new System.Drawing.Size(168, 16);
+			this.labelNewMonth.TabIndex = 2;
+			this.labelNewMonth.Text = "Новият месец е в периода";
+			this.labelNewMonth.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			// 
+			// labelCurrentMonth
+			// 
+			this.labelCurrentMonth.Location = new System.Drawing.Point(280, 23);
+			this.labelCurrentMonth.Name = "labelCurrentMonth";
+			this.labelCurrentMonth.Size = new System.Drawing.Size(128, 24);
+			this.labelCurrentMonth.TabIndex = 3;
+			this.labelCurrentMonth.Text = "текущият месец?";
+			this.labelCurrentMonth.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// FormIsNewMonthAfterOld
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(408, 78);
-			this.Controls.Add(this.labelNewMonth);
 			this.Controls.Add(this.labelCurrentMonth);
+			this.Controls.Add(this.labelNewMonth);
 			this.Controls.Add(this.buttonAfter);
 			this.Controls.Add(this.buttonBefore);
 			this.Name = "FormIsNewMonthAfterOld";

@@ -29,8 +29,8 @@ public class DialogTests
 	{
 		using (var form = new FormIsNewMonthAfterOld(5, 4))
 		{
-			Assert.Equal("Новият месец (5) е в периода", form.Controls["labelCurrentMonth"].Text);
-			Assert.Equal("текущият месец (4)?", form.Controls["labelNewMonth"].Text);
+			Assert.Equal("Новият месец (5) е в периода", form.Controls["labelNewMonth"].Text);
+			Assert.Equal("текущият месец (4)?", form.Controls["labelCurrentMonth"].Text);
 			Assert.Equal(expected, Answer(form, form.Controls.Cast<Control>().Single(c => c.Text == button)));
 		}
 	}
