@@ -8,7 +8,7 @@ namespace Calculator_illness_compensation
 {
 	public class FormIsNewMonthAfterOld2 : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label labelChooseStartMonth;
 		private System.Windows.Forms.Label labelCurrentMonth;
 		private System.ComponentModel.Container components = null;
 		public FormIsNewMonthAfterOld2(int newMonth, int oldMonth)
@@ -91,7 +91,7 @@ namespace Calculator_illness_compensation
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FormIsNewMonthAfterOld2));
 			this.labelCurrentMonth = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
+			this.labelChooseStartMonth = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// labelCurrentMonth
@@ -102,19 +102,19 @@ namespace Calculator_illness_compensation
 			this.labelCurrentMonth.TabIndex = 16;
 			this.labelCurrentMonth.Text = "текущ месец";
 			// 
-			// label2
+			// labelChooseStartMonth
 			// 
-			this.label2.Location = new System.Drawing.Point(20, 8);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(140, 16);
-			this.label2.TabIndex = 18;
-			this.label2.Text = "изберете Месец начало :";
+			this.labelChooseStartMonth.Location = new System.Drawing.Point(20, 8);
+			this.labelChooseStartMonth.Name = "labelChooseStartMonth";
+			this.labelChooseStartMonth.Size = new System.Drawing.Size(140, 16);
+			this.labelChooseStartMonth.TabIndex = 18;
+			this.labelChooseStartMonth.Text = "изберете Месец начало :";
 			// 
 			// FormIsNewMonthAfterOld2
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(168, 358);
-			this.Controls.Add(this.label2);
+			this.Controls.Add(this.labelChooseStartMonth);
 			this.Controls.Add(this.labelCurrentMonth);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "FormIsNewMonthAfterOld2";
